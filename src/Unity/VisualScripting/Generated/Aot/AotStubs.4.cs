@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Each method also carries its own Preserve, so members are kept individually as well.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every value in this stub is default. The method depends only on the operator and invoker

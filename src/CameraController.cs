@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class CameraController : MonoBehaviour
+{
+    void Awake()
+    {
+        Main.MainCameraCtrl = this;
+    }
+}

@@ -1,0 +1,4 @@
+public interface IUseable
+{
+    bool Use();
+}

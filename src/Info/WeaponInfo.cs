@@ -1,0 +1,6 @@
+namespace Info
+{
+    public class WeaponInfo : ItemInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// 看向的方式
+/// </summary>
+public enum LookMode
+{
+    None,
+    Target,
+    CameraForward,
+}

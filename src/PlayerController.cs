@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PlayerController : MonoBehaviour
+{
+    public Profession Profession;
+
+    void Awake()
+    {
+        Main.MainPlayerCtrl = this;
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace QEntity
+{
+    public class UnitEntity : MonoBehaviour
+    {
+    }
+}
