@@ -85,7 +85,8 @@ public class IKLookAt : MonoBehaviour
         double magnitudeA = projection.magnitude;
         double magnitudeB = B.magnitude;
 
-        if (magnitudeA == 0 || magnitudeB == 0)
+        // A vertical B gives no horizontal axis to project along, and the projection comes out NaN.
+        if (magnitudeA == 0 || magnitudeB == 0 || double.IsNaN(magnitudeA))
         {
             throw new InvalidOperationException("One of the vectors has zero length.");
         }

@@ -49,6 +49,7 @@ public class IKLookAtTests
     {
         Assert.Equal(90, IKLookAt.AngleBetweenProjectionAndB(new Vector3(1, 1, 0), new Vector3(0, 0, 1)), 6);
         Assert.Throws<InvalidOperationException>(() => IKLookAt.AngleBetweenProjectionAndB(new Vector3(1, 0, 0), new Vector3(0, 0, 1)));
+        Assert.Throws<InvalidOperationException>(() => IKLookAt.AngleBetweenProjectionAndB(new Vector3(1, 0, 0), new Vector3(0, 1, 0)));
     }
 
     [Fact]
