@@ -753,9 +753,8 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// The list ends with this type's implicit conversion alone; its equality and inequality
-        /// stubs are absent from this class, so visual script comparisons on it rely on other
-        /// references keeping those operators.
+        /// This file ends with this type's implicit conversion; its equality and inequality stubs
+        /// open AotStubs.8.cs, in the same partial class.
         /// </summary>
         [Preserve]
         public static void ButtonList_op_Implicit()
