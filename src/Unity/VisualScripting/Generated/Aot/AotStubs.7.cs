@@ -26,22 +26,22 @@ namespace Unity.VisualScripting.Generated.Aot
             // where the operator is defined; comparing through the derived type would still
             // resolve to this same base operator.
             UnityEngine.Object stylesheet = null;
-            UnityEngine.Object therightobj = null;
+            UnityEngine.Object other = null;
             // The empty branch is intended: only the reference to the operator matters, and the
             // null operands are never evaluated at runtime because this method never runs.
-            if (stylesheet != therightobj) {
+            if (stylesheet != other) {
             }
             // Closing the generic invoker over two objects and a bool forces its instantiation to
             // be generated ahead of time, which a visual script needs when it calls a two-argument
             // operator by reflection at runtime.
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Calling both the three-argument and the one-argument overloads keeps each Invoke
             // path alive; removing either lets the linker drop it and the matching call fails only
             // on device.
-            deflection.Invoke(null, stylesheet, therightobj);
+            invoker.Invoke(null, stylesheet, other);
             // This call has no operands and would fail if run, which is acceptable because the
             // method body is reference-only.
-            deflection.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace Unity.VisualScripting.Generated.Aot
             }
             // The one-argument invoker shape differs from the equality one, so it needs its own
             // instantiation and cannot share the two-argument form.
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, themestylesheet);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, themestylesheet);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -72,14 +72,14 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
         {
             UnityEngine.Object themestylesheet = null;
-            UnityEngine.Object therightobj = null;
+            UnityEngine.Object other = null;
             // Both operands are typed as the engine base class so == resolves to its overload and
             // not to reference equality on object.
-            if (themestylesheet == therightobj) {
+            if (themestylesheet == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, themestylesheet, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, themestylesheet, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -90,12 +90,12 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
         {
             UnityEngine.Object themestylesheet = null;
-            UnityEngine.Object therightobj = null;
-            if (themestylesheet != therightobj) {
+            UnityEngine.Object other = null;
+            if (themestylesheet != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, themestylesheet, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, themestylesheet, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -105,36 +105,36 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
-            UnityEngine.Object panel = null;
-            if (panel) {
+            UnityEngine.Object paneltextsettings = null;
+            if (paneltextsettings) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, panel);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, paneltextsettings);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
         {
-            UnityEngine.Object panel = null;
-            UnityEngine.Object therightobj = null;
-            if (panel == therightobj) {
+            UnityEngine.Object paneltextsettings = null;
+            UnityEngine.Object other = null;
+            if (paneltextsettings == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, panel, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, paneltextsettings, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
         {
-            UnityEngine.Object panel = null;
-            UnityEngine.Object therightobj = null;
-            if (panel != therightobj) {
+            UnityEngine.Object paneltextsettings = null;
+            UnityEngine.Object other = null;
+            if (paneltextsettings != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, panel, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, paneltextsettings, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -143,33 +143,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object visualtreeasset = null;
             if (visualtreeasset) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, visualtreeasset);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, visualtreeasset);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Equality()
         {
             UnityEngine.Object visualtreeasset = null;
-            UnityEngine.Object therightobj = null;
-            if (visualtreeasset == therightobj) {
+            UnityEngine.Object other = null;
+            if (visualtreeasset == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, visualtreeasset, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, visualtreeasset, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Inequality()
         {
             UnityEngine.Object visualtreeasset = null;
-            UnityEngine.Object therightobj = null;
-            if (visualtreeasset != therightobj) {
+            UnityEngine.Object other = null;
+            if (visualtreeasset != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, visualtreeasset, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, visualtreeasset, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -178,33 +178,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object vectorimage = null;
             if (vectorimage) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, vectorimage);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, vectorimage);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Equality()
         {
             UnityEngine.Object vectorimage = null;
-            UnityEngine.Object therightobj = null;
-            if (vectorimage == therightobj) {
+            UnityEngine.Object other = null;
+            if (vectorimage == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, vectorimage, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, vectorimage, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_VectorImage_op_Inequality()
         {
             UnityEngine.Object vectorimage = null;
-            UnityEngine.Object therightobj = null;
-            if (vectorimage != therightobj) {
+            UnityEngine.Object other = null;
+            if (vectorimage != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, vectorimage, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, vectorimage, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -217,33 +217,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object wheelcollider = null;
             if (wheelcollider) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, wheelcollider);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, wheelcollider);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Equality()
         {
             UnityEngine.Object wheelcollider = null;
-            UnityEngine.Object therightobj = null;
-            if (wheelcollider == therightobj) {
+            UnityEngine.Object other = null;
+            if (wheelcollider == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, wheelcollider, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, wheelcollider, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_WheelCollider_op_Inequality()
         {
             UnityEngine.Object wheelcollider = null;
-            UnityEngine.Object therightobj = null;
-            if (wheelcollider != therightobj) {
+            UnityEngine.Object other = null;
+            if (wheelcollider != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, wheelcollider, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, wheelcollider, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -256,33 +256,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object videoclip = null;
             if (videoclip) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, videoclip);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, videoclip);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Equality()
         {
             UnityEngine.Object videoclip = null;
-            UnityEngine.Object therightobj = null;
-            if (videoclip == therightobj) {
+            UnityEngine.Object other = null;
+            if (videoclip == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, videoclip, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, videoclip, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Video_VideoClip_op_Inequality()
         {
             UnityEngine.Object videoclip = null;
-            UnityEngine.Object therightobj = null;
-            if (videoclip != therightobj) {
+            UnityEngine.Object other = null;
+            if (videoclip != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, videoclip, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, videoclip, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -291,33 +291,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object videoplayer = null;
             if (videoplayer) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, videoplayer);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, videoplayer);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Equality()
         {
             UnityEngine.Object videoplayer = null;
-            UnityEngine.Object therightobj = null;
-            if (videoplayer == therightobj) {
+            UnityEngine.Object other = null;
+            if (videoplayer == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, videoplayer, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, videoplayer, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Video_VideoPlayer_op_Inequality()
         {
             UnityEngine.Object videoplayer = null;
-            UnityEngine.Object therightobj = null;
-            if (videoplayer != therightobj) {
+            UnityEngine.Object other = null;
+            if (videoplayer != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, videoplayer, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, videoplayer, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -326,33 +326,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object windzone = null;
             if (windzone) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, windzone);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, windzone);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_WindZone_op_Equality()
         {
             UnityEngine.Object windzone = null;
-            UnityEngine.Object therightobj = null;
-            if (windzone == therightobj) {
+            UnityEngine.Object other = null;
+            if (windzone == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, windzone, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, windzone, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_WindZone_op_Inequality()
         {
             UnityEngine.Object windzone = null;
-            UnityEngine.Object therightobj = null;
-            if (windzone != therightobj) {
+            UnityEngine.Object other = null;
+            if (windzone != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, windzone, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, windzone, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -365,33 +365,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object cameracontroller = null;
             if (cameracontroller) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, cameracontroller);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, cameracontroller);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void CameraController_op_Equality()
         {
             UnityEngine.Object cameracontroller = null;
-            UnityEngine.Object therightobj = null;
-            if (cameracontroller == therightobj) {
+            UnityEngine.Object other = null;
+            if (cameracontroller == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, cameracontroller, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, cameracontroller, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void CameraController_op_Inequality()
         {
             UnityEngine.Object cameracontroller = null;
-            UnityEngine.Object therightobj = null;
-            if (cameracontroller != therightobj) {
+            UnityEngine.Object other = null;
+            if (cameracontroller != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, cameracontroller, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, cameracontroller, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -400,33 +400,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object playercontroller = null;
             if (playercontroller) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, playercontroller);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, playercontroller);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerController_op_Equality()
         {
             UnityEngine.Object playercontroller = null;
-            UnityEngine.Object therightobj = null;
-            if (playercontroller == therightobj) {
+            UnityEngine.Object other = null;
+            if (playercontroller == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, playercontroller, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, playercontroller, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerController_op_Inequality()
         {
             UnityEngine.Object playercontroller = null;
-            UnityEngine.Object therightobj = null;
-            if (playercontroller != therightobj) {
+            UnityEngine.Object other = null;
+            if (playercontroller != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, playercontroller, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, playercontroller, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -435,33 +435,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object skycontroller = null;
             if (skycontroller) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, skycontroller);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, skycontroller);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void SkyController_op_Equality()
         {
             UnityEngine.Object skycontroller = null;
-            UnityEngine.Object therightobj = null;
-            if (skycontroller == therightobj) {
+            UnityEngine.Object other = null;
+            if (skycontroller == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, skycontroller, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, skycontroller, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void SkyController_op_Inequality()
         {
             UnityEngine.Object skycontroller = null;
-            UnityEngine.Object therightobj = null;
-            if (skycontroller != therightobj) {
+            UnityEngine.Object other = null;
+            if (skycontroller != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, skycontroller, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, skycontroller, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -470,33 +470,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object gameinit = null;
             if (gameinit) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gameinit);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gameinit);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GameInit_op_Equality()
         {
             UnityEngine.Object gameinit = null;
-            UnityEngine.Object therightobj = null;
-            if (gameinit == therightobj) {
+            UnityEngine.Object other = null;
+            if (gameinit == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gameinit, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gameinit, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GameInit_op_Inequality()
         {
             UnityEngine.Object gameinit = null;
-            UnityEngine.Object therightobj = null;
-            if (gameinit != therightobj) {
+            UnityEngine.Object other = null;
+            if (gameinit != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gameinit, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gameinit, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -505,33 +505,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object gamestate = null;
             if (gamestate) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gamestate);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gamestate);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GameState_op_Equality()
         {
             UnityEngine.Object gamestate = null;
-            UnityEngine.Object therightobj = null;
-            if (gamestate == therightobj) {
+            UnityEngine.Object other = null;
+            if (gamestate == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gamestate, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gamestate, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GameState_op_Inequality()
         {
             UnityEngine.Object gamestate = null;
-            UnityEngine.Object therightobj = null;
-            if (gamestate != therightobj) {
+            UnityEngine.Object other = null;
+            if (gamestate != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gamestate, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gamestate, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -544,33 +544,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object gui = null;
             if (gui) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gui);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gui);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GUI_op_Equality()
         {
             UnityEngine.Object gui = null;
-            UnityEngine.Object therightobj = null;
-            if (gui == therightobj) {
+            UnityEngine.Object other = null;
+            if (gui == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gui, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gui, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void GUI_op_Inequality()
         {
             UnityEngine.Object gui = null;
-            UnityEngine.Object therightobj = null;
-            if (gui != therightobj) {
+            UnityEngine.Object other = null;
+            if (gui != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, gui, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, gui, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -579,33 +579,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object iklookat = null;
             if (iklookat) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, iklookat);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, iklookat);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void IKLookAt_op_Equality()
         {
             UnityEngine.Object iklookat = null;
-            UnityEngine.Object therightobj = null;
-            if (iklookat == therightobj) {
+            UnityEngine.Object other = null;
+            if (iklookat == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, iklookat, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, iklookat, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void IKLookAt_op_Inequality()
         {
             UnityEngine.Object iklookat = null;
-            UnityEngine.Object therightobj = null;
-            if (iklookat != therightobj) {
+            UnityEngine.Object other = null;
+            if (iklookat != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, iklookat, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, iklookat, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -618,33 +618,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object chunkcolliderbuilder = null;
             if (chunkcolliderbuilder) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, chunkcolliderbuilder);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, chunkcolliderbuilder);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ChunkColliderBuilder_op_Equality()
         {
             UnityEngine.Object chunkcolliderbuilder = null;
-            UnityEngine.Object therightobj = null;
-            if (chunkcolliderbuilder == therightobj) {
+            UnityEngine.Object other = null;
+            if (chunkcolliderbuilder == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, chunkcolliderbuilder, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, chunkcolliderbuilder, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ChunkColliderBuilder_op_Inequality()
         {
             UnityEngine.Object chunkcolliderbuilder = null;
-            UnityEngine.Object therightobj = null;
-            if (chunkcolliderbuilder != therightobj) {
+            UnityEngine.Object other = null;
+            if (chunkcolliderbuilder != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, chunkcolliderbuilder, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, chunkcolliderbuilder, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -653,33 +653,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object actioninfocell = null;
             if (actioninfocell) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, actioninfocell);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, actioninfocell);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ActionInfoCell_op_Equality()
         {
             UnityEngine.Object actioninfocell = null;
-            UnityEngine.Object therightobj = null;
-            if (actioninfocell == therightobj) {
+            UnityEngine.Object other = null;
+            if (actioninfocell == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, actioninfocell, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, actioninfocell, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ActionInfoCell_op_Inequality()
         {
             UnityEngine.Object actioninfocell = null;
-            UnityEngine.Object therightobj = null;
-            if (actioninfocell != therightobj) {
+            UnityEngine.Object other = null;
+            if (actioninfocell != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, actioninfocell, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, actioninfocell, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -688,33 +688,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object actioninfoui = null;
             if (actioninfoui) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, actioninfoui);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, actioninfoui);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ActionInfoUI_op_Equality()
         {
             UnityEngine.Object actioninfoui = null;
-            UnityEngine.Object therightobj = null;
-            if (actioninfoui == therightobj) {
+            UnityEngine.Object other = null;
+            if (actioninfoui == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, actioninfoui, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, actioninfoui, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ActionInfoUI_op_Inequality()
         {
             UnityEngine.Object actioninfoui = null;
-            UnityEngine.Object therightobj = null;
-            if (actioninfoui != therightobj) {
+            UnityEngine.Object other = null;
+            if (actioninfoui != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, actioninfoui, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, actioninfoui, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -723,33 +723,33 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object bagui = null;
             if (bagui) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, bagui);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, bagui);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void BagUI_op_Equality()
         {
             UnityEngine.Object bagui = null;
-            UnityEngine.Object therightobj = null;
-            if (bagui == therightobj) {
+            UnityEngine.Object other = null;
+            if (bagui == other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, bagui, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, bagui, other);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void BagUI_op_Inequality()
         {
             UnityEngine.Object bagui = null;
-            UnityEngine.Object therightobj = null;
-            if (bagui != therightobj) {
+            UnityEngine.Object other = null;
+            if (bagui != other) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, bagui, therightobj);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, bagui, other);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -762,9 +762,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object buttonlist = null;
             if (buttonlist) {
             }
-            var deflection = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            deflection.Invoke(null, buttonlist);
-            deflection.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, buttonlist);
+            invoker.Invoke(null);
         }
     }
 }
