@@ -27,18 +27,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			// "is this object alive". The result is discarded on purpose, because keeping the
 			// expression is what keeps the operator. Timeline and text types inherit this operator
 			// from UnityEngine.Object, so every stub below compiles to the same Object operator.
-			var __op0 = (bool)Arg0;
+			var result = (bool)Arg0;
 			// Constructing the closed generic type makes the ahead-of-time compiler emit this
 			// exact instantiation. The argument list <Object, bool> has to match the operator's
 			// parameter and return types, or the instantiation the reflective node asks for at
 			// runtime is not the one compiled here.
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
 			// Both Invoke overloads are named, the one with a typed argument and the one without.
 			// A node may reach the operator through either path, and each path needs its own
 			// compiled body.
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -53,14 +53,14 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The engine overloads == for Object, so this binds to that operator and not to plain
 			// reference equality. Writing the comparison as object.ReferenceEquals, or casting to
 			// System.Object, would no longer reference the operator these nodes need.
-			var __op0 = Arg0 == Arg1;
+			var result = Arg0 == Arg1;
 			// The three type arguments are two operands and a bool result. Equality and inequality
 			// share this instantiation, so it is constructed more than once. Repeating it is
 			// harmless, and each method stays self-contained if another is removed.
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -71,11 +71,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			
 			// Inequality is a separate operator method and needs its own reference. Keeping only
 			// the == stub does not preserve !=.
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -88,11 +88,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -101,11 +101,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -114,11 +114,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -131,11 +131,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -144,11 +144,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -157,11 +157,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -169,11 +169,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -182,11 +182,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -195,11 +195,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -207,11 +207,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -220,11 +220,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -233,11 +233,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -245,11 +245,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -258,11 +258,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -271,11 +271,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -283,11 +283,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -296,11 +296,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -309,11 +309,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -321,11 +321,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -334,11 +334,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -347,11 +347,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -359,11 +359,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -372,11 +372,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -385,11 +385,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -397,11 +397,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -410,11 +410,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -423,11 +423,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -435,11 +435,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -448,11 +448,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -461,11 +461,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -473,11 +473,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -486,11 +486,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -499,11 +499,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -511,11 +511,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -524,11 +524,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -537,11 +537,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -549,11 +549,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -562,11 +562,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -575,11 +575,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -587,11 +587,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -600,11 +600,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -613,11 +613,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -625,11 +625,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -638,11 +638,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -651,11 +651,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -663,11 +663,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -676,11 +676,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -689,11 +689,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -701,11 +701,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -714,11 +714,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -727,11 +727,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -739,11 +739,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -752,11 +752,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 == Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 == Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -765,11 +765,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object Arg0 = null;
 			Object Arg1 = null;
 			
-			var __op0 = Arg0 != Arg1;
-			var __o = new StaticFunctionInvoker<Object, Object, bool>(null);
+			var result = Arg0 != Arg1;
+			var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			
-			__o.Invoke(null, Arg0, Arg1);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0, Arg1);
+			invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -782,11 +782,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object Arg0 = null;
 			
-			var __op0 = (bool)Arg0;
-			var __o = new StaticFunctionInvoker<Object, bool>(null);
+			var result = (bool)Arg0;
+			var invoker = new StaticFunctionInvoker<Object, bool>(null);
 			
-			__o.Invoke(null, Arg0);
-			__o.Invoke(null);
+			invoker.Invoke(null, Arg0);
+			invoker.Invoke(null);
 
 		}
 	}
