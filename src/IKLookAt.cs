@@ -61,7 +61,7 @@ public class IKLookAt : MonoBehaviour
         {
             // Camera forward is unit length, so this aims one unit ahead of the head along the
             // camera's view.
-            lastLookPos = headTrans.transform.position + Main.MainCameraCtrl.transform.forward;
+            lastLookPos = headTrans.position + Main.MainCameraCtrl.transform.forward;
         }
         else
         {
@@ -82,16 +82,16 @@ public class IKLookAt : MonoBehaviour
         Vector3 verticalPreProjectionVector = Vector3.Cross(new Vector3(0, 1, 0), B);
         Vector3 projection = A - Vector3.Dot(A, verticalPreProjectionVector) / Vector3.Dot(verticalPreProjectionVector, verticalPreProjectionVector) * verticalPreProjectionVector;
         double dotProduct = Vector3.Dot(projection, B);
-        double magnitudeA = projection.magnitude;
+        double magnitudeProjection = projection.magnitude;
         double magnitudeB = B.magnitude;
 
         // A vertical B gives no horizontal axis to project along, and the projection comes out NaN.
-        if (magnitudeA == 0 || magnitudeB == 0 || double.IsNaN(magnitudeA))
+        if (magnitudeProjection == 0 || magnitudeB == 0 || double.IsNaN(magnitudeProjection))
         {
             throw new InvalidOperationException("One of the vectors has zero length.");
         }
 
-        double cosAngle = dotProduct / (magnitudeA * magnitudeB);
+        double cosAngle = dotProduct / (magnitudeProjection * magnitudeB);
         // Rounding can push the ratio just past ±1, where Acos returns NaN.
         cosAngle = Math.Max(-1.0, Math.Min(1.0, cosAngle));
 
