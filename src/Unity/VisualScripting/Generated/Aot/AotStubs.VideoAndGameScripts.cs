@@ -754,7 +754,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
         /// <summary>
         /// This file ends with this type's implicit conversion; its equality and inequality stubs
-        /// open AotStubs.8.cs, in the same partial class.
+        /// open AotStubs.GameUI.cs, in the same partial class.
         /// </summary>
         [Preserve]
         public static void ButtonList_op_Implicit()
